@@ -1,0 +1,85 @@
+using System;
+using System.Data.SqlClient;
+
+namespace SelsaLia
+{
+    public partial class Bookroom : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            TextBox3.Text = Session["CustomerID"].ToString();
+        }
+
+        protected void Button2_Click(object sender, EventArgs e)
+        {
+            SqlConnection Conn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=E:\pppprojectt\SelsaLia\SelsaLia\App_Data\Database32.mdf;Integrated Security=True");
+            Conn.Open();
+            SqlCommand cmd = new SqlCommand("Insert into roombook (CustomerID,Type_of_Rooms,No_of_Rooms,No_of_Adults,No_of_Children,Check_In,Check_Out) values (@CustomerID,@TypeOfRooms,@NoOfRooms,@NoOfAdults,@NoOfChildren,@CheckIn,@CheckOut)", Conn);
+            cmd.Parameters.AddWithValue("@CustomerID", TextBox3.Text);
+            cmd.Parameters.AddWithValue("@TypeOfRooms", DropDownList7.SelectedValue);
+            cmd.Parameters.AddWithValue("@NoOfRooms", DropDownList6.SelectedValue);
+            cmd.Parameters.AddWithValue("@NoOfAdults", DropDownList5.SelectedValue);
+            cmd.Parameters.AddWithValue("@NoOfChildren", DropDownList2.SelectedValue);
+            cmd.Parameters.AddWithValue("@CheckIn", txtDate1.Text);
+            cmd.Parameters.AddWithValue("@CheckOut", txtDate2.Text);
+            cmd.ExecuteNonQuery();
+            Conn.Close();
+            Response.Redirect("cdbr.aspx?CustomerId=" + TextBox3.Text + "&Typesofrooms=" + DropDownList7.SelectedValue.ToString() + "&NoofRooms=" + DropDownList6.SelectedValue.ToString() + "&NoofAdults=" + DropDownList5.SelectedValue.ToString() + "&NoofChildren=" + DropDownList2.SelectedValue.ToString() + "&CheckIn=" + txtDate1.Text + "&CheckOut=" + txtDate2.Text);
+
+
+        }
+
+        protected void ImageButton1_Click(object sender, System.Web.UI.ImageClickEventArgs e)
+        {
+            Response.Redirect("Afterlogin.aspx");
+
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("Homepage.aspx");
+        }
+
+
+        protected void DropDownList6_SelectedIndexChanged1(object sender, EventArgs e)
+        {
+            if (DropDownList7.SelectedValue.ToString() == "Double Bed")
+            {
+                int val1 = Convert.ToInt32(DropDownList6.SelectedValue);
+
+                Label2.Text = (val1 * 2999).ToString();
+
+
+            }
+            else
+            {
+                int val2 = Convert.ToInt32(DropDownList6.SelectedValue);
+                Label2.Text = (val2 * 1999).ToString();
+            }
+        }
+
+        protected void DropDownList7_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (DropDownList7.SelectedValue.ToString() == "Double Bed")
+            {
+
+                Label4.Text = "2999/Night";
+            }
+            else
+            {
+                Label4.Text = "1999/Night";
+            }
+        }
+
+        protected void DropDownList2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        protected void DropDownList5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+    }
+
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace SelsaLia
+{
+    public partial class _Default : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace SelsaLia
+{
+    public partial class Site_Mobile : System.Web.UI.MasterPage
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
