@@ -44,7 +44,7 @@ namespace SelsaLia
 
         protected void Button7_Click(object sender, EventArgs e)
         {
-            Response.Redirect("contact us");
+            Response.Redirect("Contact");
 
         }
 
