@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 
 namespace SelsaLia
@@ -12,7 +13,7 @@ namespace SelsaLia
 
         protected void Button2_Click(object sender, EventArgs e)
         {
-            SqlConnection Conn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=E:\pppprojectt\SelsaLia\SelsaLia\App_Data\Database32.mdf;Integrated Security=True");
+            SqlConnection Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["Database32"].ConnectionString);
             Conn.Open();
             SqlCommand cmd = new SqlCommand("Insert into roombook (CustomerID,Type_of_Rooms,No_of_Rooms,No_of_Adults,No_of_Children,Check_In,Check_Out) values (@CustomerID,@TypeOfRooms,@NoOfRooms,@NoOfAdults,@NoOfChildren,@CheckIn,@CheckOut)", Conn);
             cmd.Parameters.AddWithValue("@CustomerID", TextBox3.Text);

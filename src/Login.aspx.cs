@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -16,7 +17,7 @@ namespace SelsaLia
         {
 
             
-            SqlConnection Conn = new SqlConnection(@"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=E:\pppprojectt\SelsaLia\SelsaLia\App_Data\Database32.mdf;Integrated Security=True");
+            SqlConnection Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["Database32"].ConnectionString);
             try
             {
                 string email = TextBox1.Text;

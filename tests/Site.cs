@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -20,11 +19,30 @@ namespace SelsaLia.Tests
             return response;
         }
 
+        // Registers a customer through Registration.aspx with the password "secret", then opens login.aspx.
+        public static Site AtLogin(string email)
+        {
+            var site = new Site();
+            site.Get("Registration");
+            site.Post("Registration", "__EVENTTARGET=DetailsView1$ctl05", "DetailsView1$ctl01=Ann", "DetailsView1$ctl02=" + email, "DetailsView1$ctl03=5550100", "DetailsView1$ctl04=secret");
+            site.Get("login.aspx");
+            return site;
+        }
+
+        public static Site LoggedIn()
+        {
+            string email = System.Guid.NewGuid() + "@example.com";
+            Site site = AtLogin(email);
+            site.Post("login.aspx", "TextBox1=" + email, "TextBox2=secret", "Button1=Login");
+            return site;
+        }
+
         public HttpResponseMessage Post(string url, params string[] fields)
         {
             var form = Regex.Matches(Page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
-                .Select(m => new KeyValuePair<string, string>(m.Groups[1].Value, WebUtility.HtmlDecode(m.Groups[2].Value)))
-                .Concat(fields.Select(f => new KeyValuePair<string, string>(f.Split('=')[0], f.Substring(f.IndexOf('=') + 1))));
+                .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            foreach (string field in fields)
+                form[field.Substring(0, field.IndexOf('='))] = field.Substring(field.IndexOf('=') + 1);
             HttpResponseMessage response = client.PostAsync(url, new FormUrlEncodedContent(form)).Result;
             Page = response.Content.ReadAsStringAsync().Result;
             return response;
