@@ -68,7 +68,7 @@ namespace Microsoft.AspNet.FriendlyUrls
                 if (page != null && WebFormsFriendlyUrlResolver.IsMobileView(new HttpContextWrapper(application.Context)))
                     page.PreInit += (s, a) =>
                     {
-                        if (page.MasterPageFile == "~/Site.Master")
+                        if (VirtualPathUtility.ToAppRelative(page.MasterPageFile) == "~/Site.Master")
                             page.MasterPageFile = "~/Site.Mobile.Master";
                     };
             };
