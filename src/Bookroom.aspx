@@ -31,7 +31,7 @@
         <asp:RegularExpressionValidator ID="RegularExpressionValidator1" runat="server" ControlToValidate="txtDate2" ErrorMessage="Date as yyyy-mm-dd" ValidationExpression="\d{4}-\d{2}-\d{2}" /><br />
         <asp:Label ID="Label3" runat="server" Text="Total" /> <asp:Label ID="Label2" runat="server" /><br />
         <asp:Button ID="Button2" runat="server" Text="Book" OnClick="Button2_Click" />
-        <asp:Button ID="Button1" runat="server" Text="Home" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Home" OnClick="Button1_Click" CausesValidation="false" />
     </form>
 </body>
 </html>
