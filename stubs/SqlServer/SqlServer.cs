@@ -109,12 +109,12 @@ class SqlServer
 
     static void Execute(byte[] message, int type, BinaryWriter answer)
     {
-        var request = new BinaryReader(new MemoryStream(message), Encoding.Unicode);
+        var request = new BinaryReader(new MemoryStream(message));
         request.ReadBytes(request.ReadInt32() - 4);
         string sql;
         var parameters = new List<SqliteParameter>();
         if (type == 0x01)
-            sql = Encoding.Unicode.GetString(request.ReadBytes(message.Length - 22));
+            sql = Encoding.Unicode.GetString(request.ReadBytes(message.Length - (int)request.BaseStream.Position));
         else
         {
             request.ReadBytes(6);
