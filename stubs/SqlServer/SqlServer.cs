@@ -111,25 +111,24 @@ class SqlServer
     {
         var request = new BinaryReader(new MemoryStream(message));
         request.ReadBytes(request.ReadInt32() - 4);
-        string sql;
+        string sql = null;
         var parameters = new List<SqliteParameter>();
         if (type == 0x01)
             sql = Encoding.Unicode.GetString(request.ReadBytes(message.Length - (int)request.BaseStream.Position));
         else
         {
             request.ReadBytes(6);
-            var values = new List<KeyValuePair<string, object>>();
-            while (request.BaseStream.Position < message.Length)
+            for (int i = 0; request.BaseStream.Position < message.Length; i++)
             {
                 string name = Encoding.Unicode.GetString(request.ReadBytes(2 * request.ReadByte()));
                 request.ReadBytes(9);
                 int length = request.ReadUInt16();
                 object value = length == 0xFFFF ? (object)DBNull.Value : Encoding.Unicode.GetString(request.ReadBytes(length));
-                values.Add(new KeyValuePair<string, object>(name, value));
+                if (i == 0)
+                    sql = (string)value;
+                else if (i >= 2)
+                    parameters.Add(new SqliteParameter(name, value));
             }
-            sql = (string)values[0].Value;
-            for (int i = 2; i < values.Count; i++)
-                parameters.Add(new SqliteParameter(values[i].Key, values[i].Value));
         }
         lock (db)
         {
