@@ -8,6 +8,10 @@ namespace SelsaLia
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["CustomerID"] == null)
+            {
+                Response.Redirect("login.aspx");
+            }
             TextBox3.Text = Session["CustomerID"].ToString();
         }
 
@@ -23,8 +27,14 @@ namespace SelsaLia
             cmd.Parameters.AddWithValue("@NoOfChildren", DropDownList2.SelectedValue);
             cmd.Parameters.AddWithValue("@CheckIn", txtDate1.Text);
             cmd.Parameters.AddWithValue("@CheckOut", txtDate2.Text);
-            cmd.ExecuteNonQuery();
-            Conn.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                Conn.Close();
+            }
             Response.Redirect("cdbr.aspx?CustomerId=" + TextBox3.Text + "&Typesofrooms=" + DropDownList7.SelectedValue.ToString() + "&NoofRooms=" + DropDownList6.SelectedValue.ToString() + "&NoofAdults=" + DropDownList5.SelectedValue.ToString() + "&NoofChildren=" + DropDownList2.SelectedValue.ToString() + "&CheckIn=" + txtDate1.Text + "&CheckOut=" + txtDate2.Text);
 
 

@@ -43,11 +43,14 @@ namespace SelsaLia
                 {
                     Label4.Text = "Email Is not correct Try again..!!";
                 }
-                Conn.Close();
             }
             catch (Exception ex)
             {
                 Response.Write(ex.Message);
+            }
+            finally
+            {
+                Conn.Close();
             }
         }
 

@@ -10,6 +10,7 @@ namespace SelsaLia.Tests
         [InlineData("room.aspx", "Label8", "Label10")]
         public void CustomerBooksRoomAndStaffSeesIt(string page, string price, string total)
         {
+            Assert.Equal("/login.aspx", new Site().Get(page).Headers.Location.OriginalString);
             Site site = Site.LoggedIn();
             site.Get(page);
             site.Post(page, "DropDownList7=Double Bed");
