@@ -5,7 +5,7 @@ using Microsoft.AspNet.FriendlyUrls.Resolvers;
 
 namespace SelsaLia
 {
-    [SuppressMessage("Microsoft.Microsoft.Usage", "CA2237:MarkISerializableTypesWithSerializable", Justification = "serializer doesn't know about view switching semantics")]
+    [SuppressMessage("Microsoft.Usage", "CA2237:MarkISerializableTypesWithSerializable", Justification = "serializer doesn't know about view switching semantics")]
     public partial class ViewSwitcher : System.Web.UI.UserControl
     {
         protected string CurrentView
@@ -33,16 +33,14 @@ namespace SelsaLia
             CurrentView = isMobileView ? "Mobile" : "Desktop";
             AlternateView = isMobileView ? "Desktop" : "Mobile";
             
-            string currentUrl = "AspNet.FriendlyUrls.SwitchView";
-            System.Web.Routing.RouteBase currentRoute = System.Web.Routing.RouteTable.Routes[currentUrl];
-            if (currentRoute == null)
+            string switchViewRouteName = "AspNet.FriendlyUrls.SwitchView";
+            if (System.Web.Routing.RouteTable.Routes[switchViewRouteName] == null)
             {
                 Visible = false;
                 return;
             }
 
-            object routevalues = new { view = AlternateView, parameter = true };
-            string url = GetRouteUrl(currentUrl, routevalues);
+            string url = GetRouteUrl(switchViewRouteName, new { view = AlternateView, parameter = true });
 
             url += "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl);
 
