@@ -24,12 +24,10 @@ namespace SelsaLia
                 string password = TextBox2.Text;
 
                 Conn.Open();
-                string s1 = "select * from register where Email_id=@Email and Password =@Password";
-                SqlCommand cmd = new SqlCommand(s1, Conn);
+                SqlCommand cmd = new SqlCommand("select * from register where Email_id=@Email and Password =@Password", Conn);
                 cmd.Parameters.AddWithValue("@Email", email);
                 cmd.Parameters.AddWithValue("@Password", password);
-                SqlDataReader dr;
-                dr = cmd.ExecuteReader();
+                SqlDataReader dr = cmd.ExecuteReader();
 
                 if (dr.Read())
                 {
