@@ -35,7 +35,7 @@ namespace SelsaLia
             {
                 Conn.Close();
             }
-            Response.Redirect("cdbr.aspx?CustomerId=" + TextBox3.Text + "&Typesofrooms=" + DropDownList7.SelectedValue.ToString() + "&NoofRooms=" + DropDownList6.SelectedValue.ToString() + "&NoofAdults=" + DropDownList5.SelectedValue.ToString() + "&NoofChildren=" + DropDownList2.SelectedValue.ToString() + "&CheckIn=" + txtDate1.Text + "&CheckOut=" + txtDate2.Text);
+            Response.Redirect("cdbr.aspx?CustomerId=" + TextBox3.Text + "&Typesofrooms=" + DropDownList7.SelectedValue + "&NoofRooms=" + DropDownList6.SelectedValue + "&NoofAdults=" + DropDownList5.SelectedValue + "&NoofChildren=" + DropDownList2.SelectedValue + "&CheckIn=" + txtDate1.Text + "&CheckOut=" + txtDate2.Text);
 
 
         }
@@ -54,24 +54,21 @@ namespace SelsaLia
 
         protected void DropDownList6_SelectedIndexChanged1(object sender, EventArgs e)
         {
-            if (DropDownList7.SelectedValue.ToString() == "Double Bed")
+            if (DropDownList7.SelectedValue == "Double Bed")
             {
-                int val1 = Convert.ToInt32(DropDownList6.SelectedValue);
-
-                Label2.Text = (val1 * 2999).ToString();
+                Label2.Text = (Convert.ToInt32(DropDownList6.SelectedValue) * 2999).ToString();
 
 
             }
             else
             {
-                int val2 = Convert.ToInt32(DropDownList6.SelectedValue);
-                Label2.Text = (val2 * 1999).ToString();
+                Label2.Text = (Convert.ToInt32(DropDownList6.SelectedValue) * 1999).ToString();
             }
         }
 
         protected void DropDownList7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (DropDownList7.SelectedValue.ToString() == "Double Bed")
+            if (DropDownList7.SelectedValue == "Double Bed")
             {
 
                 Label4.Text = "2999/Night";
